@@ -8,7 +8,8 @@ using System.Threading;
 using System.IO;
 using System.Net.Sockets;
 using System.Collections.Generic;
-using FirmwareUpdateLib;
+using RalroNor;
+using TormeTo;
 using ConnectorTool;
 
 namespace Matrix_Serial
@@ -80,7 +81,6 @@ namespace Matrix_Serial
         public byte[] m_pBuf;
         public int m_Len;
 
-        private System.ComponentModel.IContainer components;
         private System.IO.Ports.SerialPort m_ConnectPort;
         private System.Windows.Forms.ComboBox ComSel;
         private System.Windows.Forms.Label ConnectStatus;
@@ -879,5 +879,893 @@ namespace Matrix_Serial
                 }
             }
         }
+        // Matrix command codes, each sent in the frame RS232Connect builds (status is 0x01). The
+        // device stand-in lists them with their data at the top of stubs/device/device.py.
+        const byte CMD_ROUTE = 0x02;
+        const byte CMD_AUDIO = 0x03;
+        const byte CMD_ARC = 0x04;
+        const byte CMD_SAVE_MAP = 0x05;
+        const byte CMD_RECALL_MAP = 0x06;
+        const byte CMD_EDID_DEFAULT = 0x07;
+        const byte CMD_EDID_DISPLAY = 0x08;
+        const byte CMD_EDID_FILE = 0x09;
+        const byte CMD_READ_EDID = 0x0A;
+        const byte CMD_WRITE_NAME = 0x0B;
+        const byte CMD_READ_NAME = 0x0C;
+        const byte CMD_READ_NET = 0x0D;
+        const byte CMD_WRITE_NET = 0x0E;
+        const byte CMD_READ_MAC = 0x0F;
+        const byte CMD_CLOUD_CODE = 0x10;
+        const byte CMD_RESET_CLOUD = 0x11;
+        const byte CMD_POWER = 0x12;
+        const byte CMD_FACTORY_RESET = 0x13;
+        const byte CMD_VERSION = 0x14;
+
+        // The matrix's TCP port.
+        const int EthernetPort = 5000;
+
+        // The routing combos in output order, "All Outputs" last, for every model.
+        private ComboBox[] SrcCombo
+        {
+            get { return new ComboBox[9] { SrcSel1, SrcSel2, SrcSel3, SrcSel4, SrcSel5, SrcSel6, SrcSel7, SrcSel8, SrcSelAll }; }
+        }
+
+        private TextBox[] InputNameBox
+        {
+            get { return new TextBox[8] { Name_I1, Name_I2, Name_I3, Name_I4, Name_I5, Name_I6, Name_I7, Name_I8 }; }
+        }
+
+        private TextBox[] OutputNameBox
+        {
+            get { return new TextBox[8] { Name_O1, Name_O2, Name_O3, Name_O4, Name_O5, Name_O6, Name_O7, Name_O8 }; }
+        }
+
+        private TextBox[] MapNameBox
+        {
+            get
+            {
+                return new TextBox[16] { Name_M1, Name_M2, Name_M3, Name_M4, Name_M5, Name_M6, Name_M7, Name_M8,
+                                         Name_M9, Name_M10, Name_M11, Name_M12, Name_M13, Name_M14, Name_M15, Name_M16 };
+            }
+        }
+
+        /// <summary>
+        /// Sends Cmd and its Data in the frame RS232Connect builds, then reads the reply (frame
+        /// byte, command echo, Count payload bytes, checksum) and copies the payload. The status
+        /// poll is held off meanwhile. Says so in the status line when not connected or the reply
+        /// is bad.
+        /// </summary>
+        private bool SendCommand(byte Cmd, byte[] Data, byte[] Payload, int Count)
+        {
+            if (!DeviceOn)
+            {
+                SetStatusInfo("Device not connected");
+                return false;
+            }
+            byte[] Frame = new byte[10 + Data.Length];
+            byte[] Head = new byte[9] { 0x0A, 0x4D, 0x41, 0x52, (byte)(DeviceType == 0 ? 0x44 : 0x88), 0x43, 0x48, 0xFF, Cmd };
+            Array.Copy(Head, Frame, 9);
+            Array.Copy(Data, 0, Frame, 9, Data.Length);
+            for (int i = 0; i < Frame.Length - 1; i++)
+                Frame[Frame.Length - 1] += Frame[i];
+
+            byte[] Response = new byte[Count + 3];
+            bool Ok;
+            IsBusy = true;
+            while (BW_Connect.IsBusy)
+                Application.DoEvents();
+            try
+            {
+                Ok = CommandHandle(Frame, ref Response, Count + 3, 10);
+            }
+            catch
+            {
+                Ok = false;
+            }
+            IsBusy = false;
+            if (!Ok)
+            {
+                SetStatusInfo("Data loss");
+                return false;
+            }
+            byte Sum = 0;
+            for (int i = 1; i < Count + 2; i++)
+                Sum += Response[i];
+            if (Response[1] != Cmd || Sum != Response[Count + 2])
+            {
+                SetStatusInfo("Checksum error");
+                return false;
+            }
+            Array.Copy(Response, 2, Payload, 0, Count);
+            return true;
+        }
+
+        // A command answered by one status byte, 0 when the matrix took it.
+        private bool SendCommand(byte Cmd, params byte[] Data)
+        {
+            byte[] Ack = new byte[1];
+            return SendCommand(Cmd, Data, Ack, 1) && Ack[0] == 0;
+        }
+
+        private void EthernetConnectThread()
+        {
+            EportOpenStatus = EthernetCtl.Connect(ConnectIP, EthernetPort) ? (byte)1 : (byte)2;
+        }
+
+        // The RS232 and Net icons: picks the transport, stops polling and closes the other one.
+        private void RS_RJ(object sender, EventArgs e)
+        {
+            thread_Connect.Enabled = false;
+            while (BW_Connect.IsBusy)
+                Application.DoEvents();
+            RS232_Net = (sender == RS232);
+            if (RS232_Net)
+                EthernetCtl.Close();
+            else
+                C_Port.ClosePort();
+            DeviceOn = false;
+            Connect_Detect = true;
+            ComSel.Enabled = true;
+            Status_T.Visible = true;
+            ConnectStatus.Visible = true;
+            ConnectStatus.BackColor = Color.Red;
+            ConnectStatus.Text = "Disconnected";
+            ConnectProcess();
+        }
+
+        private void BW_Connect_DoWork(object sender, DoWorkEventArgs e)
+        {
+            BW_Connect.ReportProgress(RS232Connect() ? 100 : 0);
+        }
+
+        private void BW_Connect_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            if (e.ProgressPercentage != 100)
+                return;
+            if (Connect_Detect)
+            {
+                Connect_Detect = false;
+                DeviceOn = true;
+                ConnectStatus.BackColor = Color.Lime;
+                ConnectStatus.Text = "Connected";
+                FormCursorStatus(Cursors.Default);
+            }
+            if (PowerStatusChange || ConnectUpdateFlag)
+                PowerLed.Image = PowerFlag ? Properties.Resources.poweron : Properties.Resources.poweroff;
+            ConnectUpdateFlag = false;
+        }
+
+        /// <summary>
+        /// A poll that threw (the port went away) counts as a failure; after three failures in a
+        /// row the link is shown as lost and the poll goes back to detecting the device.
+        /// </summary>
+        private void BW_Connect_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                ConnectFailCnt++;
+                SetStatusInfo("Data loss");
+            }
+            if (ConnectFailCnt >= 3)
+            {
+                DeviceOn = false;
+                Connect_Detect = true;
+                ConnectStatus.BackColor = Color.Red;
+                ConnectStatus.Text = "Disconnected";
+                FormCursorStatus(Cursors.Default);
+            }
+        }
+
+        private void FormCursorStatus(Cursor Status)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action<Cursor>(FormCursorStatus), Status);
+                return;
+            }
+            Cursor = Status;
+        }
+
+        private void SetStatusInfo(string text)
+        {
+            if (CmdFeedback.InvokeRequired)
+            {
+                BeginInvoke(new Action<string>(SetStatusInfo), text);
+                return;
+            }
+            CmdFeedback.Text = text;
+            ClearInfo.Stop();
+            ClearInfo.Start();
+        }
+
+        private void ClearInfo_Tick(object sender, EventArgs e)
+        {
+            ClearInfo.Stop();
+            CmdFeedback.Text = "";
+        }
+
+        /// <summary>
+        /// True when the status reply differs from the routing, audio and ARC state the window
+        /// shows, and always on the first reply after connecting.
+        /// </summary>
+        private bool CMP_IO_Status(byte[] Response)
+        {
+            int Ports = 4 + DeviceType * 4;
+            if (Connect_Detect)
+                return true;
+            for (int i = 0; i < Ports; i++)
+            {
+                if (Response[2 + i] != OutputChannel[i] || Response[2 + Ports + i] != InputSrc[i])
+                    return true;
+            }
+            if (DeviceType == 1)
+            {
+                for (int i = 0; i < 8; i++)
+                {
+                    if (((Response[19] >> i) & 1) == 1 != audio_mute[i] || ((Response[20] >> i) & 1) == 1 != ARC_enable[i])
+                        return true;
+                }
+            }
+            return false;
+        }
+
+        // Each output's combo shows its input, or "Mute" when the output is off.
+        private void Check_IO()
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new MethodInvoker(Check_IO));
+                return;
+            }
+            for (int i = 0; i < 4 + DeviceType * 4; i++)
+                SrcCombo[i].SelectedIndex = (OutputChannel[i] == 0) ? MuteIndex : InputSrc[i];
+        }
+
+        // Bit i of State set mutes output i's audio; the "all" icon shows all eight muted.
+        private void UpdateAudioState(byte State)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action<byte>(UpdateAudioState), State);
+                return;
+            }
+            for (int i = 0; i < 8; i++)
+                audio_mute[i] = ((State >> i) & 1) == 1;
+            audio_mute[8] = (State == 0xFF);
+            for (int i = 0; i < 9; i++)
+                GroupPictureBox[i].Image = audio_mute[i] ? Properties.Resources.audio_mute : Properties.Resources.audio_unmute;
+        }
+
+        // Bit i of State set enables output i's ARC.
+        private void UpdateARCState(byte State)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action<byte>(UpdateARCState), State);
+                return;
+            }
+            for (int i = 0; i < 8; i++)
+            {
+                ARC_enable[i] = ((State >> i) & 1) == 1;
+                GroupPictureBoxARC[i].Image = ARC_enable[i] ? Properties.Resources.ARC_enable : Properties.Resources.ARC_disable;
+            }
+        }
+
+        // Puts m_InputName into every routing combo, keeping each selection.
+        private void UpdateInput_Name()
+        {
+            ComboBox[] Src = SrcCombo;
+            for (int i = 0; i < 9; i++)
+            {
+                int Sel = Src[i].SelectedIndex;
+                Src[i].Items.Clear();
+                for (int j = 0; j < MaxInput; j++)
+                    Src[i].Items.Add(m_InputName[j]);
+                Src[i].Items.Add("Mute");
+                if (i == 8) Src[i].Items.Add("None");
+                Src[i].SelectedIndex = Sel;
+            }
+        }
+
+        private void UpdateAllOutput_Name()
+        {
+            Label[] Out = new Label[8] { OutputSel1, OutputSel2, OutputSel3, OutputSel4, OutputSel5, OutputSel6, OutputSel7, OutputSel8 };
+            for (int i = 0; i < 8; i++)
+                Out[i].Text = m_OutputName[i];
+        }
+
+        // The poll skips while a source list is open or the pointer is on an audio or ARC icon.
+        private void SrcSel_DropDown(object sender, EventArgs e)
+        {
+            IsDropDown = true;
+        }
+
+        private void SrcSel_DropDownClosed(object sender, EventArgs e)
+        {
+            IsDropDown = false;
+        }
+
+        private void PB_audio1_MouseEnter(object sender, EventArgs e)
+        {
+            IsAudioEnter = true;
+        }
+
+        private void PB_audio1_MouseLeave(object sender, EventArgs e)
+        {
+            IsAudioEnter = false;
+        }
+
+        #region Mapping
+        // Routes the chosen input to the combo's output ("All Outputs" to every output); "Mute"
+        // turns the output off and "None" sends nothing.
+        private void SrcSelectionChangeCommitted(object sender, EventArgs e)
+        {
+            int Out = Array.IndexOf(SrcCombo, sender);
+            int Sel = ((ComboBox)sender).SelectedIndex;
+            if (Sel < 0 || Sel > MuteIndex)
+                return;
+            if (!SendCommand(CMD_ROUTE, (byte)Out, (byte)(Sel == MuteIndex ? 0xFF : Sel)))
+                return;
+            for (int i = 0; i < 4 + DeviceType * 4; i++)
+            {
+                if (Out != 8 && Out != i)
+                    continue;
+                OutputChannel[i] = (byte)(Sel == MuteIndex ? 0 : 1);
+                if (Sel != MuteIndex)
+                    InputSrc[i] = (byte)Sel;
+                SrcCombo[i].SelectedIndex = Sel;
+            }
+            SetStatusInfo("Routing done");
+        }
+
+        private void PB_audio1_Click(object sender, EventArgs e)
+        {
+            int Out = Array.IndexOf(GroupPictureBox, sender);
+            bool Mute = !audio_mute[Out];
+            if (!SendCommand(CMD_AUDIO, (byte)Out, (byte)(Mute ? 1 : 0)))
+                return;
+            byte State = 0;
+            for (int i = 0; i < 8; i++)
+            {
+                if ((Out == 8) ? Mute : (i == Out) ? Mute : audio_mute[i])
+                    State |= (byte)(1 << i);
+            }
+            UpdateAudioState(State);
+            SetStatusInfo(Mute ? "Audio mute" : "Audio unmute");
+        }
+
+        // Flips the output's ARC at the matrix; the icon follows the next poll.
+        private void PB_ARC1_Click(object sender, EventArgs e)
+        {
+            int Out = ((PictureBox)sender).Name[6] - '1';
+            if (SendCommand(CMD_ARC, (byte)Out, (byte)(ARC_enable[Out] ? 0 : 1)))
+                SetStatusInfo(ARC_enable[Out] ? "ARC disable" : "ARC enable");
+        }
+
+        private void SM_BN_Click(object sender, EventArgs e)
+        {
+            if (SaveMapSel.SelectedIndex < 0)
+            {
+                SetStatusInfo("Select a mapping");
+                return;
+            }
+            if (SendCommand(CMD_SAVE_MAP, (byte)SaveMapSel.SelectedIndex))
+                SetStatusInfo("Save mapping done");
+        }
+
+        private void CM_BN_Click(object sender, EventArgs e)
+        {
+            if (RecallMapSel.SelectedIndex < 0)
+            {
+                SetStatusInfo("Select a mapping");
+                return;
+            }
+            if (SendCommand(CMD_RECALL_MAP, (byte)RecallMapSel.SelectedIndex))
+                SetStatusInfo("Recall mapping done");
+        }
+
+        private void SM_BN_MouseEnter(object sender, EventArgs e)
+        {
+            SM_BN.BorderStyle = BorderStyle.FixedSingle;
+        }
+
+        private void SM_BN_MouseLeave(object sender, EventArgs e)
+        {
+            SM_BN.BorderStyle = BorderStyle.None;
+        }
+
+        private void CM_BN_MouseEnter(object sender, EventArgs e)
+        {
+            CM_BN.BorderStyle = BorderStyle.FixedSingle;
+        }
+
+        private void CM_BN_MouseLeave(object sender, EventArgs e)
+        {
+            CM_BN.BorderStyle = BorderStyle.None;
+        }
+        #endregion
+
+        #region EDID
+        // The three learn sources are used one at a time: choosing one clears the other two.
+        private void DefaultEDIDSel_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            DisplayEDIDSel.SelectedIndex = -1;
+            EDIDFileName = "";
+            EDIDFilePath.Text = "";
+        }
+
+        private void DisplayEDIDSel_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            DefaultEDIDSel.SelectedIndex = -1;
+            EDIDFileName = "";
+            EDIDFilePath.Text = "";
+        }
+
+        private void LoadEDIDFile(string FileName)
+        {
+            EDIDFileName = FileName;
+            EDIDFilePath.Text = FileName;
+            DefaultEDIDSel.SelectedIndex = -1;
+            DisplayEDIDSel.SelectedIndex = -1;
+        }
+
+        private void BN_LoadFile_Click(object sender, EventArgs e)
+        {
+            openEDIDFile.Filter = "EDID (*.bin)|*.bin|All Files (*.*)|*.*";
+            openEDIDFile.FileName = "";
+            if (openEDIDFile.ShowDialog() == DialogResult.OK)
+                LoadEDIDFile(openEDIDFile.FileName);
+        }
+
+        // Learns into the DefaultSrcSel input; its last item, "All", is every input.
+        private void BN_EDID_Learn_Click(object sender, EventArgs e)
+        {
+            byte Target = (byte)DefaultSrcSel.SelectedIndex;
+            bool Ok;
+            if (DefaultEDIDSel.SelectedIndex >= 0)
+                Ok = SendCommand(CMD_EDID_DEFAULT, (byte)DefaultEDIDSel.SelectedIndex, Target);
+            else if (DisplayEDIDSel.SelectedIndex >= 0)
+                Ok = SendCommand(CMD_EDID_DISPLAY, (byte)DisplayEDIDSel.SelectedIndex, Target);
+            else if (EDIDFileName != "")
+            {
+                byte[] EDID = File.ReadAllBytes(EDIDFileName);
+                if (EDID.Length != 256)
+                {
+                    SetStatusInfo("EDID file not correct");
+                    return;
+                }
+                byte[] Data = new byte[257];
+                Data[0] = Target;
+                Array.Copy(EDID, 0, Data, 1, 256);
+                Ok = SendCommand(CMD_EDID_FILE, Data);
+            }
+            else
+            {
+                SetStatusInfo("Select an EDID source");
+                return;
+            }
+            if (Ok)
+                SetStatusInfo("Learn EDID done");
+        }
+
+        // Shows the 256 bytes of the chosen input's or output's EDID, read in four 64-byte
+        // blocks, or of the EDID file when "File" (the last item) is chosen.
+        private void ViewEDID_Click(object sender, EventArgs e)
+        {
+            int Sel = ViewEDIDSel.SelectedIndex;
+            byte[] EDID = new byte[256];
+            if (Sel == ViewEDIDSel.Items.Count - 1)
+            {
+                if (EDIDFileName == "")
+                {
+                    SetStatusInfo("Load EDID file");
+                    return;
+                }
+                EDID = File.ReadAllBytes(EDIDFileName);
+            }
+            else
+            {
+                byte Port = (byte)(Sel < MaxInput ? Sel : 0x10 + Sel - MaxInput);
+                byte[] Block = new byte[64];
+                EDIDProgress.Maximum = 4;
+                EDIDProgress.Value = 0;
+                for (int i = 0; i < 4; i++)
+                {
+                    if (!SendCommand(CMD_READ_EDID, new byte[2] { Port, (byte)i }, Block, 64))
+                        return;
+                    Array.Copy(Block, 0, EDID, i * 64, 64);
+                    EDIDProgress.Value = i + 1;
+                }
+            }
+            string Text = "";
+            for (int i = 0; i < EDID.Length; i++)
+                Text += EDID[i].ToString("X2") + ((i % 16 == 15) ? "\r\n" : " ");
+            MessageBox.Show(Text, ViewEDIDSel.Text);
+        }
+
+        private void ViewEDID_panel_DragEnter(object sender, DragEventArgs e)
+        {
+            if (e.Data.GetDataPresent(DataFormats.FileDrop, false) == true)
+                e.Effect = DragDropEffects.All;
+        }
+
+        // A dropped file becomes the EDID file and the view's "File" choice.
+        private void ViewEDID_panel_DragDrop(object sender, DragEventArgs e)
+        {
+            string[] FilesNames = (string[])e.Data.GetData(DataFormats.FileDrop);
+            LoadEDIDFile(FilesNames[0]);
+            ViewEDIDSel.SelectedIndex = ViewEDIDSel.Items.Count - 1;
+        }
+        #endregion
+
+        #region Rename
+        private void RefreshNames()
+        {
+            UpdateInput_Name();
+            UpdateAllOutput_Name();
+            UpdateDefaultSrcSel();
+            UpdateDisplayEDIDSel();
+            UpdateViewEDID();
+        }
+
+        // Sends names of at most 7 characters; kind 0 inputs, 1 outputs, 2 mappings.
+        private bool SaveNames(byte Kind, TextBox[] Box, int Count)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                if (Box[i].Text == "")
+                {
+                    SetStatusInfo("Name can not be empty");
+                    return false;
+                }
+            }
+            for (int i = 0; i < Count; i++)
+            {
+                byte[] Data = new byte[9];
+                Data[0] = Kind;
+                Data[1] = (byte)i;
+                System.Text.Encoding.ASCII.GetBytes(Box[i].Text, 0, Box[i].Text.Length, Data, 2);
+                if (!SendCommand(CMD_WRITE_NAME, Data))
+                    return false;
+            }
+            return true;
+        }
+
+        private bool ReadNames(byte Kind, TextBox[] Box, int Count)
+        {
+            byte[] Name = new byte[7];
+            for (int i = 0; i < Count; i++)
+            {
+                if (!SendCommand(CMD_READ_NAME, new byte[2] { Kind, (byte)i }, Name, 7))
+                    return false;
+                Box[i].Text = System.Text.Encoding.ASCII.GetString(Name).TrimEnd('\0');
+            }
+            return true;
+        }
+
+        private void PB_Save_IO_Click(object sender, EventArgs e)
+        {
+            if (!DeviceOn)
+            {
+                SetStatusInfo("Device not connected");
+                return;
+            }
+            bool Empty = false;
+            for (int i = 0; i < MaxInput; i++)
+                Empty |= InputNameBox[i].Text == "";
+            if (Empty || !SaveNames(1, OutputNameBox, MaxInput) || !SaveNames(0, InputNameBox, MaxInput))
+                return;
+            PB_Read_IO_Click(sender, e);
+        }
+
+        private void PB_Read_IO_Click(object sender, EventArgs e)
+        {
+            if (!ReadNames(0, InputNameBox, MaxInput) || !ReadNames(1, OutputNameBox, MaxInput))
+                return;
+            for (int i = 0; i < MaxInput; i++)
+            {
+                m_InputName[i] = InputNameBox[i].Text;
+                m_OutputName[i] = OutputNameBox[i].Text;
+            }
+            RefreshNames();
+            SetStatusInfo("I/O names done");
+        }
+
+        private void PB_Save_Map_Click(object sender, EventArgs e)
+        {
+            if (SaveNames(2, MapNameBox, RecallMapSel.Items.Count))
+                PB_Read_Map_Click(sender, e);
+        }
+
+        // Reads the mapping names into the boxes and the Recall and Save Mapping lists.
+        private void PB_Read_Map_Click(object sender, EventArgs e)
+        {
+            TextBox[] Box = MapNameBox;
+            int Count = RecallMapSel.Items.Count;
+            if (!ReadNames(2, Box, Count))
+                return;
+            for (int i = 0; i < Count; i++)
+            {
+                RecallMapSel.Items[i] = Box[i].Text;
+                SaveMapSel.Items[i] = Box[i].Text;
+            }
+            SetStatusInfo("Mapping names done");
+        }
+
+        // The Rename tab starts from the names the window shows.
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tabControl1.SelectedTab != tabPage4)
+                return;
+            for (int i = 0; i < 8; i++)
+            {
+                InputNameBox[i].Text = m_InputName[i];
+                OutputNameBox[i].Text = m_OutputName[i];
+            }
+            for (int i = 0; i < RecallMapSel.Items.Count; i++)
+                MapNameBox[i].Text = (string)RecallMapSel.Items[i];
+        }
+        #endregion
+
+        #region System
+        private void BN_Read_IP_Click(object sender, EventArgs e)
+        {
+            byte[] Net = new byte[13];
+            if (!SendCommand(CMD_READ_NET, new byte[0], Net, 13))
+                return;
+            DHCP.Checked = (Net[0] == 1);
+            StaticMode.Checked = (Net[0] == 0);
+            IPAddress_.Text = new System.Net.IPAddress(new byte[4] { Net[1], Net[2], Net[3], Net[4] }).ToString();
+            Mask.Text = new System.Net.IPAddress(new byte[4] { Net[5], Net[6], Net[7], Net[8] }).ToString();
+            Gateway.Text = new System.Net.IPAddress(new byte[4] { Net[9], Net[10], Net[11], Net[12] }).ToString();
+            StaticMode_Click(sender, e);
+            SetStatusInfo("Read IP done");
+        }
+
+        private void BN_Write_IP_Click(object sender, EventArgs e)
+        {
+            IPAddressControlLib.IPAddressControl[] Box = { IPAddress_, Mask, Gateway };
+            byte[] Data = new byte[13];
+            Data[0] = (byte)(DHCP.Checked ? 1 : 0);
+            for (int i = 0; i < 3; i++)
+            {
+                System.Net.IPAddress Addr;
+                if (Box[i].Text.Split('.').Length != 4 || !System.Net.IPAddress.TryParse(Box[i].Text, out Addr))
+                {
+                    SetStatusInfo("IP address not correct");
+                    return;
+                }
+                Array.Copy(Addr.GetAddressBytes(), 0, Data, 1 + i * 4, 4);
+            }
+            if (SendCommand(CMD_WRITE_NET, Data))
+                SetStatusInfo("Write IP done");
+        }
+
+        // DHCP leaves the address boxes to the matrix; Static lets the user fill them.
+        private void StaticMode_Click(object sender, EventArgs e)
+        {
+            IPAddress_.Enabled = StaticMode.Checked;
+            Mask.Enabled = StaticMode.Checked;
+            Gateway.Enabled = StaticMode.Checked;
+        }
+
+        private void BN_Read_MAC_Click(object sender, EventArgs e)
+        {
+            byte[] MAC = new byte[6];
+            if (SendCommand(CMD_READ_MAC, new byte[0], MAC, 6))
+                textBox_MACaddr.Text = BitConverter.ToString(MAC).Replace('-', ':');
+        }
+
+        private void GET_AssCode_Click(object sender, EventArgs e)
+        {
+            byte[] Code = new byte[8];
+            if (SendCommand(CMD_CLOUD_CODE, new byte[0], Code, 8))
+                CloudAssCode.Text = System.Text.Encoding.ASCII.GetString(Code);
+        }
+
+        private void BN_ResetCloud_Click(object sender, EventArgs e)
+        {
+            if (SendCommand(CMD_RESET_CLOUD))
+                SetStatusInfo("Reset cloud done");
+        }
+
+        // The icon follows PowerFlag from the next poll.
+        private void PowerLed_Click(object sender, EventArgs e)
+        {
+            if (SendCommand(CMD_POWER, (byte)(PowerFlag ? 0 : 1)))
+                SetStatusInfo(PowerFlag ? "Power off" : "Power on");
+        }
+
+        private void Reset_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show("Reset to factory default?", "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) != DialogResult.OK)
+                return;
+            if (SendCommand(CMD_FACTORY_RESET))
+                SetStatusInfo("Factory reset done");
+        }
+
+        private void VR_Info_Click(object sender, EventArgs e)
+        {
+            byte[] Version = new byte[12];
+            string Text = softVersion;
+            if (SendCommand(CMD_VERSION, new byte[0], Version, 12))
+                Text += "\r\nFirmware version: " + System.Text.Encoding.ASCII.GetString(Version).Trim();
+            MessageBox.Show(Text, "Version");
+        }
+
+        private void VR_Info_MouseEnter(object sender, EventArgs e)
+        {
+            VR_Info.BorderStyle = BorderStyle.FixedSingle;
+        }
+
+        private void VR_Info_MouseLeave(object sender, EventArgs e)
+        {
+            VR_Info.BorderStyle = BorderStyle.None;
+        }
+
+        private void Reset_MouseEnter(object sender, EventArgs e)
+        {
+            Reset.BorderStyle = BorderStyle.FixedSingle;
+        }
+
+        private void Reset_MouseLeave(object sender, EventArgs e)
+        {
+            Reset.BorderStyle = BorderStyle.None;
+        }
+
+        private void PowerLed_MouseEnter(object sender, EventArgs e)
+        {
+            PowerLed.BorderStyle = BorderStyle.FixedSingle;
+        }
+
+        private void PowerLed_MouseLeave(object sender, EventArgs e)
+        {
+            PowerLed.BorderStyle = BorderStyle.None;
+        }
+
+        // Each firmware icon shows its board beside the window while the pointer is on it.
+        private void buttonMB_MouseEnter(object sender, EventArgs e)
+        {
+            FW_MainBoard.Visible = true;
+        }
+
+        private void buttonMB_MouseLeave(object sender, EventArgs e)
+        {
+            FW_MainBoard.Visible = false;
+        }
+
+        private void buttonFP_MouseEnter(object sender, EventArgs e)
+        {
+            FW_FrontPanel.Visible = true;
+        }
+
+        private void buttonFP_MouseLeave(object sender, EventArgs e)
+        {
+            FW_FrontPanel.Visible = false;
+        }
+
+        private void buttonITX_MouseEnter(object sender, EventArgs e)
+        {
+            FW_Valens.Visible = true;
+        }
+
+        private void buttonITX_MouseLeave(object sender, EventArgs e)
+        {
+            FW_Valens.Visible = false;
+        }
+
+        private void buttonIRX_MouseEnter(object sender, EventArgs e)
+        {
+            FW_DB.Visible = true;
+        }
+
+        private void buttonIRX_MouseLeave(object sender, EventArgs e)
+        {
+            FW_DB.Visible = false;
+        }
+
+        private void buttonEP_MouseEnter(object sender, EventArgs e)
+        {
+            FW_EP.Visible = true;
+        }
+
+        private void buttonEP_MouseLeave(object sender, EventArgs e)
+        {
+            FW_EP.Visible = false;
+        }
+
+        /// <summary>
+        /// Opens a firmware-update dialog on the matrix's own port. The status poll is paused
+        /// while it is open; afterwards the port is opened again and polling resumes.
+        /// </summary>
+        private void FirmwareUpdate(Form Dlg)
+        {
+            bool Polling = thread_Connect.Enabled;
+            thread_Connect.Enabled = false;
+            while (BW_Connect.IsBusy)
+                Application.DoEvents();
+            Dlg.ShowDialog(this);
+            Dlg.Dispose();
+            if (Polling)
+            {
+                if (RS232_Net && !C_Port.IsOpen())
+                    C_Port.OpenPort(115200);
+                thread_Connect.Enabled = true;
+            }
+        }
+
+        private void BN_FW_M4_Click(object sender, EventArgs e)
+        {
+            FirmwareUpdate(new ISP_GUI(m_ConnectPort));
+        }
+
+        private void BN_FW_365_Click(object sender, EventArgs e)
+        {
+            FirmwareUpdate(new ISP_GUI(m_ConnectPort));
+        }
+
+        private void BN_FW_EPA6_Click(object sender, EventArgs e)
+        {
+            FirmwareUpdate(new ISP_GUI(m_ConnectPort));
+        }
+
+        private void BN_FW_EPTX_Click(object sender, EventArgs e)
+        {
+            FirmwareUpdate(new ISP_TRX(m_ConnectPort));
+        }
+
+        private void BN_FW_EPRX_Click(object sender, EventArgs e)
+        {
+            FirmwareUpdate(new ISP_TRX(m_ConnectPort));
+        }
+        #endregion
+
+        #region Not shown on the form
+        private void BN_FW_USB_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void BN_FW_NET_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void NetLoadfile_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            m_Abort = true;
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void BN_FW_Abort_Click(object sender, EventArgs e)
+        {
+            m_Abort = true;
+        }
+
+        private void FW_EPTX_label_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void FW_EPRX_label_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void FW_EPA6_label_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void AutoEdidStatus_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void BN_Auto_EDID_Click(object sender, EventArgs e)
+        {
+        }
+        #endregion
     }//end class
 }//end namespace

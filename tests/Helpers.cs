@@ -1,0 +1,239 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Web.Script.Serialization;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>The device stand-in (stubs/device/device.py) on its own tty number and TCP port.</summary>
+public sealed class Stand : IDisposable
+{
+    static int next = 40;
+    public readonly string PortName;
+    public readonly string Dir;
+    readonly Process proc;
+
+    public Stand(string args = "", string init = null, int tcp = 0)
+    {
+        int tty = Interlocked.Increment(ref next);
+        PortName = "/dev/ttyUSB" + tty;
+        Dir = Path.Combine(Path.GetTempPath(), "stand" + tty + "_" + Process.GetCurrentProcess().Id);
+        Directory.CreateDirectory(Dir);
+        if (init != null)
+        {
+            File.WriteAllText(Path.Combine(Dir, "init.json"), init);
+            args += " --init " + Path.Combine(Dir, "init.json");
+        }
+        string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/device/device.py");
+        var psi = new ProcessStartInfo("python3", string.Format("{0} --tty {1} --tcp {2} --state {3}/state.json {4}",
+            script, tty, tcp == 0 ? 20000 + tty : tcp, Dir, args));
+        psi.UseShellExecute = false;
+        psi.RedirectStandardOutput = true;
+        psi.EnvironmentVariables.Remove("LD_PRELOAD");
+        proc = Process.Start(psi);
+        Assert.StartsWith("ready", proc.StandardOutput.ReadLine());
+    }
+
+    public void Kill(string signal)
+    {
+        Process.Start("kill", "-" + signal + " " + proc.Id).WaitForExit();
+    }
+
+    /// <summary>The stand-in's whole state, as it writes it on SIGUSR1.</summary>
+    public Dictionary<string, object> State()
+    {
+        string file = Path.Combine(Dir, "state.json");
+        File.Delete(file);
+        Kill("USR1");
+        UI.Until(() => File.Exists(file));
+        return new JavaScriptSerializer { MaxJsonLength = int.MaxValue }.Deserialize<Dictionary<string, object>>(File.ReadAllText(file));
+    }
+
+    public static byte[] Hex(object s)
+    {
+        string h = (string)s;
+        return Enumerable.Range(0, h.Length / 2).Select(i => Convert.ToByte(h.Substring(i * 2, 2), 16)).ToArray();
+    }
+
+    public byte[] Flash(int bank)
+    {
+        return Hex(((System.Collections.IList)State()["flash"])[bank]);
+    }
+
+    public void Dispose()
+    {
+        if (!proc.HasExited)
+            proc.Kill();
+        proc.WaitForExit();
+        if (File.Exists(PortName) || Directory.Exists(PortName))
+            File.Delete(PortName);
+    }
+}
+
+/// <summary>Drives the forms as a user does and answers their modal dialogs.</summary>
+public static class UI
+{
+    /// <summary>The texts of the message boxes seen, in order.</summary>
+    public static readonly List<string> Boxes = new List<string>();
+    /// <summary>How the next message boxes are answered (OK when empty).</summary>
+    public static readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+    /// <summary>What to do with a modal form that is not a message box.</summary>
+    public static Action<Form> OnDialog;
+
+    static readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+    static readonly HashSet<Form> handled = new HashSet<Form>();
+
+    static UI()
+    {
+        timer.Tick += delegate { Answer(); };
+        timer.Start();
+    }
+
+    public static void Reset()
+    {
+        Boxes.Clear();
+        Answers.Clear();
+        OnDialog = null;
+        timer.Start();
+    }
+
+    static void Answer()
+    {
+        foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+        {
+            if (!f.Modal || handled.Contains(f))
+                continue;
+            handled.Add(f);
+            FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (text == null)
+            {
+                if (OnDialog != null)
+                    OnDialog(f);
+                continue;
+            }
+            lock (Boxes)
+                Boxes.Add((string)text.GetValue(f));
+            DialogResult r = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+            f.BeginInvoke(new MethodInvoker(() => f.DialogResult = r));
+        }
+    }
+
+    public static T Find<T>(Control parent, string name) where T : Control
+    {
+        return (T)parent.Controls.Find(name, true)[0];
+    }
+
+    public static string Text(Control parent, string name)
+    {
+        return Find<Control>(parent, name).Text;
+    }
+
+    /// <summary>Raises a control's event the way a user's action does.</summary>
+    public static void Raise(Control c, string evt, EventArgs e = null)
+    {
+        MethodInfo m = c.GetType().GetMethod("On" + evt, BindingFlags.NonPublic | BindingFlags.Instance, null,
+            new[] { e == null ? typeof(EventArgs) : e.GetType() }, null);
+        m.Invoke(c, new object[] { e ?? EventArgs.Empty });
+    }
+
+    public static void Click(Control parent, string name)
+    {
+        Raise(Find<Control>(parent, name), "Click");
+    }
+
+    public static void Choose(Control parent, string name, int index)
+    {
+        ComboBox c = Find<ComboBox>(parent, name);
+        c.SelectedIndex = index;
+        Raise(c, "SelectionChangeCommitted");
+    }
+
+    /// <summary>Pumps messages until cond holds; false when it never did.</summary>
+    public static bool Until(Func<bool> cond, int ms = 15000)
+    {
+        var sw = Stopwatch.StartNew();
+        while (!cond())
+        {
+            if (sw.ElapsedMilliseconds > ms)
+                return false;
+            Application.DoEvents();
+            Thread.Sleep(10);
+        }
+        return true;
+    }
+
+    public static void Wait(int ms)
+    {
+        Until(() => false, ms);
+    }
+
+    /// <summary>Runs act once cond holds, between the messages a modal loop pumps.</summary>
+    public static void When(Func<bool> cond, Action act)
+    {
+        var t = new System.Windows.Forms.Timer { Interval = 20 };
+        t.Tick += delegate
+        {
+            if (!cond())
+                return;
+            t.Stop();
+            act();
+        };
+        t.Start();
+    }
+
+    /// <summary>Runs a worker the way the dialogs do: on its own thread, pumping until it ends.</summary>
+    public static void Run(ThreadStart work)
+    {
+        var t = new Thread(work);
+        t.Start();
+        Until(() => !t.IsAlive, 60000);
+        Wait(100);
+    }
+
+    public static T Show<T>(T f) where T : Form
+    {
+        Reset();
+        f.Show();
+        Until(() => f.IsHandleCreated);
+        return f;
+    }
+
+    public static string Temp(string name, byte[] data)
+    {
+        string path = Path.Combine(Path.GetTempPath(), name);
+        File.WriteAllBytes(path, data);
+        return path;
+    }
+
+    /// <summary>Bytes that differ from block to block, so a misplaced block shows.</summary>
+    public static byte[] Image(int len, int seed)
+    {
+        return Enumerable.Range(0, len).Select(i => (byte)((i * 7 + i / 512 * 13 + seed) & 0xFF)).ToArray();
+    }
+}
+
+/// <summary>Answers Mono's open-file dialog: types the file name and presses Open.</summary>
+public static class FileDialogs
+{
+    public static void Choose(Form dialog, string path)
+    {
+        var all = new List<Control>();
+        var todo = new Stack<Control>(new[] { (Control)dialog });
+        while (todo.Count > 0)
+        {
+            Control c = todo.Pop();
+            all.Add(c);
+            foreach (Control k in c.Controls)
+                todo.Push(k);
+        }
+        ComboBox name = all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+        name.Text = path;
+        all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+    }
+}
