@@ -105,11 +105,11 @@ public static class UI
 
     static void Answer()
     {
+        handled.RemoveWhere(f => !f.Visible);
         foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
         {
-            if (!f.Modal || handled.Contains(f))
+            if (!f.Modal || !f.Visible || handled.Contains(f))
                 continue;
-            handled.Add(f);
             FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             if (text == null)
             {
@@ -117,6 +117,7 @@ public static class UI
                     OnDialog(f);
                 continue;
             }
+            handled.Add(f);
             lock (Boxes)
                 Boxes.Add((string)text.GetValue(f));
             DialogResult r = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;

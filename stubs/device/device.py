@@ -70,7 +70,7 @@ class Device:
         self.s = defaults()
         self.s.update({"mac": "00:1c:91:03:4a:%02x" % (a.tty & 0xFF), "cloud": 1, "version": "MX-FW-V1.0.3",
                        "boot_version": "BL-V2.10-0A3", "flash": [bytearray(b"\xff" * 65536) for _ in range(3)],
-                       "ep9169": bytearray(b"\xff" * 65536), "log": []})
+                       "ep9169": bytearray(b"\xff" * 65536), "log": [], "syncs": 0, "banks": []})
         if a.init:
             self.s.update(json.load(open(a.init)))
         self.silent = False
@@ -184,6 +184,7 @@ class Device:
             low, st["confirm"] = st["confirm"], None
             return 1, bytes([low])
         if b == 0x81:
+            s["syncs"] += 1
             return 1, (b"" if self.a.refuse_sync else b"\x81")
         if b == 0x87:
             return 1, bytes([0x87, 0x0B]) + s["boot_version"].encode()[:12].ljust(12)
@@ -191,6 +192,7 @@ class Device:
             if len(buf) < 2:
                 return None
             st["bank"] = buf[1]
+            s["banks"].append(buf[1])
             return 2, bytes([0x83, (buf[1] + 1) % 3 if self.a.wrong_bank else buf[1]])
         if b == 0x84:
             if len(buf) < 3:
