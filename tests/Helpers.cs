@@ -200,6 +200,8 @@ public static class UI
     public static T Show<T>(T f) where T : Form
     {
         Reset();
+        // The forms' background workers report back through the UI thread's context, as in the program.
+        SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
         f.Show();
         Until(() => f.IsHandleCreated);
         return f;
@@ -236,5 +238,48 @@ public static class FileDialogs
         ComboBox name = all.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
         name.Text = path;
         all.OfType<Button>().First(b => b.Text.Replace("&", "") == "Open").PerformClick();
+    }
+}
+
+/// <summary>Opens Matrix Manager and connects it to a stand-in as a user does.</summary>
+public static class Window
+{
+    public static Matrix_Serial.Matrix Open(int model)
+    {
+        return UI.Show(new Matrix_Serial.Matrix(model));
+    }
+
+    /// <summary>Picks the stand-in's port and clicks the RS232 icon, then waits for "Connected".</summary>
+    public static Matrix_Serial.Matrix Connect(Stand s, int model = 1)
+    {
+        var m = Open(model);
+        UI.Until(() => UI.Find<ComboBox>(m, "ComSel").Items.Contains(s.PortName), 3000);
+        UI.Find<ComboBox>(m, "ComSel").SelectedItem = s.PortName;
+        UI.Click(m, "RS232");
+        Assert.True(UI.Until(() => UI.Text(m, "ConnectStatus") == "Connected"), UI.Text(m, "ConnectStatus"));
+        return m;
+    }
+
+    /// <summary>Whether a picture box shows the off/mute/disabled placeholder.</summary>
+    public static bool Off(Control m, string name)
+    {
+        return ((System.Drawing.Bitmap)UI.Find<PictureBox>(m, name).Image).GetPixel(0, 0).R != 255;
+    }
+
+    /// <summary>Waits for the status line to show text.</summary>
+    public static void Status(Control m, string text)
+    {
+        Assert.True(UI.Until(() => UI.Text(m, "CmdFeedback") == text), UI.Text(m, "CmdFeedback"));
+    }
+
+    /// <summary>The commands the stand-in's matrix has received, in order.</summary>
+    public static object[] Log(Stand s)
+    {
+        return ((System.Collections.ArrayList)s.State()["log"]).ToArray();
+    }
+
+    public static int[] Ints(Stand s, string key)
+    {
+        return ((System.Collections.ArrayList)s.State()[key]).Cast<int>().ToArray();
     }
 }

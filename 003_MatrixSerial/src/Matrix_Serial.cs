@@ -414,6 +414,8 @@ namespace Matrix_Serial
 
                 GroupPictureBox = new PictureBox[9] { PB_audio1, PB_audio2, PB_audio3, PB_audio4,
                                                       PB_audio5, PB_audio6, PB_audio7, PB_audio8, PB_audioAll };
+                foreach (PictureBox Audio in GroupPictureBox)
+                    Audio.Visible = true;
 
                 GroupPictureBoxARC = new PictureBox[8] { PB_ARC1, PB_ARC2, PB_ARC3, PB_ARC4,
                                                          PB_ARC5, PB_ARC6, PB_ARC7, PB_ARC8 };
