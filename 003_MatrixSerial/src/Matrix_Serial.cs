@@ -1410,22 +1410,25 @@ namespace Matrix_Serial
             UpdateViewEDID();
         }
 
-        // Sends names of at most 7 characters; kind 0 inputs, 1 outputs, 2 mappings.
+        /// <summary>
+        /// Sends the names in Box, Count of each kind from Kind on (0 inputs, 1 outputs, 2
+        /// mappings), each in a 16-byte field; nothing is sent when a name is empty.
+        /// </summary>
         private bool SaveNames(byte Kind, TextBox[] Box, int Count)
         {
-            for (int i = 0; i < Count; i++)
+            foreach (TextBox Name in Box)
             {
-                if (Box[i].Text == "")
+                if (Name.Text == "")
                 {
                     SetStatusInfo("Name can not be empty");
                     return false;
                 }
             }
-            for (int i = 0; i < Count; i++)
+            for (int i = 0; i < Box.Length; i++)
             {
-                byte[] Data = new byte[9];
-                Data[0] = Kind;
-                Data[1] = (byte)i;
+                byte[] Data = new byte[18];
+                Data[0] = (byte)(Kind + i / Count);
+                Data[1] = (byte)(i % Count);
                 System.Text.Encoding.ASCII.GetBytes(Box[i].Text, 0, Box[i].Text.Length, Data, 2);
                 if (!SendCommand(CMD_WRITE_NAME, Data))
                     return false;
@@ -1435,10 +1438,10 @@ namespace Matrix_Serial
 
         private bool ReadNames(byte Kind, TextBox[] Box, int Count)
         {
-            byte[] Name = new byte[7];
+            byte[] Name = new byte[16];
             for (int i = 0; i < Count; i++)
             {
-                if (!SendCommand(CMD_READ_NAME, new byte[2] { Kind, (byte)i }, Name, 7))
+                if (!SendCommand(CMD_READ_NAME, new byte[2] { Kind, (byte)i }, Name, 16))
                     return false;
                 Box[i].Text = System.Text.Encoding.ASCII.GetString(Name).TrimEnd('\0');
             }
@@ -1447,17 +1450,11 @@ namespace Matrix_Serial
 
         private void PB_Save_IO_Click(object sender, EventArgs e)
         {
-            if (!DeviceOn)
-            {
-                SetStatusInfo("Device not connected");
-                return;
-            }
-            bool Empty = false;
-            for (int i = 0; i < MaxInput; i++)
-                Empty |= InputNameBox[i].Text == "";
-            if (Empty || !SaveNames(1, OutputNameBox, MaxInput) || !SaveNames(0, InputNameBox, MaxInput))
-                return;
-            PB_Read_IO_Click(sender, e);
+            TextBox[] Box = new TextBox[MaxInput * 2];
+            Array.Copy(InputNameBox, Box, MaxInput);
+            Array.Copy(OutputNameBox, 0, Box, MaxInput, MaxInput);
+            if (SaveNames(0, Box, MaxInput))
+                PB_Read_IO_Click(sender, e);
         }
 
         private void PB_Read_IO_Click(object sender, EventArgs e)
@@ -1475,7 +1472,9 @@ namespace Matrix_Serial
 
         private void PB_Save_Map_Click(object sender, EventArgs e)
         {
-            if (SaveNames(2, MapNameBox, RecallMapSel.Items.Count))
+            TextBox[] Box = new TextBox[RecallMapSel.Items.Count];
+            Array.Copy(MapNameBox, Box, Box.Length);
+            if (SaveNames(2, Box, Box.Length))
                 PB_Read_Map_Click(sender, e);
         }
 

@@ -18,8 +18,8 @@ and their data, answer payload:
   0x08 EDID display    out, in      status byte
   0x09 EDID file       in, 256 B    status byte
   0x0A read EDID       port, block  64 bytes (port 0-7 inputs, 0x10-0x17 outputs)
-  0x0B write name      kind, i, 7 B status byte (kind 0 input, 1 output, 2 mapping)
-  0x0C read name       kind, i      7 bytes
+  0x0B write name      kind, i, 16 B status byte (kind 0 input, 1 output, 2 mapping)
+  0x0C read name       kind, i      16 bytes, the name padded with zeros
   0x0D read network    -            mode (0 static, 1 DHCP), ip, mask, gateway
   0x0E write network   mode, ip, mask, gateway   status byte
   0x0F read MAC        -            6 bytes
@@ -37,7 +37,7 @@ SIGUSR1 writes the state as JSON to --state; SIGUSR2 makes the matrix stop (or r
 import argparse, json, os, select, signal, socket, sys, time, tty
 
 SIZES = {0x01: 0, 0x02: 2, 0x03: 2, 0x04: 2, 0x05: 1, 0x06: 1, 0x07: 2, 0x08: 2, 0x09: 257,
-         0x0A: 2, 0x0B: 9, 0x0C: 2, 0x0D: 0, 0x0E: 13, 0x0F: 0, 0x10: 0, 0x11: 0, 0x12: 1,
+         0x0A: 2, 0x0B: 18, 0x0C: 2, 0x0D: 0, 0x0E: 13, 0x0F: 0, 0x10: 0, 0x11: 0, 0x12: 1,
          0x13: 0, 0x14: 0}
 HEAD = bytes([0x0A, 0x4D, 0x41, 0x52])
 
@@ -57,7 +57,7 @@ def defaults():
         "out_on": [1] * 8, "out_src": list(range(4)) * 2, "power": 1, "audio": 0, "arc": 0,
         "slots": [[[1] * 8, [0] * 8] for _ in range(16)],
         "names": [["Input%d" % i for i in range(1, 9)], ["Output%d" % i for i in range(1, 9)],
-                  ["Mapping%d" % i for i in range(1, 17)]],
+                  ["Mapping %d" % i for i in range(1, 17)]],
         "edid_in": [edid(0, i).hex() for i in range(8)],
         "edid_out": [edid(1, i).hex() for i in range(8)],
         "net": {"mode": 0, "ip": "127.0.0.20", "mask": "255.255.255.0", "gw": "127.0.0.1"},
@@ -80,6 +80,7 @@ class Device:
         s = dict(self.s)
         s["flash"] = [f.hex() for f in s["flash"]]
         s["ep9169"] = s["ep9169"].hex()
+        s["edid_default"] = [edid(2, i).hex() for i in range(17)]
         with open(self.a.state + ".tmp", "w") as f:
             json.dump(s, f)
         os.replace(self.a.state + ".tmp", self.a.state)
@@ -140,7 +141,7 @@ class Device:
             s["names"][d[0]][d[1]] = bytes(d[2:]).rstrip(b"\0").decode("ascii", "replace")
             return ok
         if c == 0x0C:
-            return s["names"][d[0]][d[1]].encode("ascii")[:7].ljust(7, b"\0")
+            return s["names"][d[0]][d[1]].encode("ascii")[:16].ljust(16, b"\0")
         if c == 0x0D:
             n = s["net"]
             return bytes([n["mode"]]) + b"".join(socket.inet_aton(n[k]) for k in ("ip", "mask", "gw"))
