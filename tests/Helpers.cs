@@ -113,8 +113,24 @@ public static class UI
             FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             if (text == null)
             {
+                // Handed over once, from a timer of its own, so that this one goes on answering
+                // the message boxes the dialog shows.
                 if (OnDialog != null)
-                    OnDialog(f);
+                {
+                    Action<Form> act = OnDialog;
+                    handled.Add(f);
+                    When(() => true, () =>
+                    {
+                        try
+                        {
+                            act(f);
+                        }
+                        finally
+                        {
+                            handled.Remove(f);
+                        }
+                    });
+                }
                 continue;
             }
             handled.Add(f);
@@ -202,6 +218,9 @@ public static class UI
         Reset();
         // The forms' background workers report back through the UI thread's context, as in the program.
         SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        // The pointer waits in a corner no window reaches: hovering starts tooltips, which race
+        // the workers' BeginInvoke in Mono's X11 driver.
+        Cursor.Position = new System.Drawing.Point(Screen.PrimaryScreen.Bounds.Width - 1, Screen.PrimaryScreen.Bounds.Height - 1);
         f.Show();
         Until(() => f.IsHandleCreated);
         return f;

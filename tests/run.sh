@@ -7,4 +7,4 @@ dotnet build -v q -nologo
 runner=$(find ~/.nuget/packages/xunit.runner.console/2.9.3 -name xunit.console.exe -path '*net472*' | head -1)
 cd tests/bin/Debug/net48
 MONO_IOMAP=all LD_PRELOAD="$PWD/../../../../stubs/device/ptyshim.so" \
-  xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests.dll -parallel none -noshadow "$@"
+  timeout 900 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests.dll -parallel none -noshadow "$@"

@@ -81,9 +81,14 @@ class Device:
         s["flash"] = [f.hex() for f in s["flash"]]
         s["ep9169"] = s["ep9169"].hex()
         s["edid_default"] = [edid(2, i).hex() for i in range(17)]
+        s["cloud_code"] = self.cloud_code()
         with open(self.a.state + ".tmp", "w") as f:
             json.dump(s, f)
         os.replace(self.a.state + ".tmp", self.a.state)
+
+    def cloud_code(self):
+        """The association code follows the MAC and changes with each cloud reset."""
+        return "%08X" % ((int(self.s["mac"].replace(":", ""), 16) * 7919 + self.s["cloud"] * 104729) & 0xFFFFFFFF)
 
     # --- matrix frames -------------------------------------------------------------------
     def frame(self, buf):
@@ -152,7 +157,7 @@ class Device:
         if c == 0x0F:
             return bytes(int(x, 16) for x in s["mac"].split(":"))
         if c == 0x10:
-            return ("%08X" % ((int(s["mac"].replace(":", ""), 16) * 7919 + s["cloud"] * 104729) & 0xFFFFFFFF)).encode()
+            return self.cloud_code().encode()
         if c == 0x11:
             s["cloud"] += 1
             return ok
