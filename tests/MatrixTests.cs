@@ -56,6 +56,13 @@ public class MatrixTests
             Assert.Equal(new[] { true, false, true }, Enumerable.Range(1, 3).Select(i => Window.Off(m, "PB_ARC" + i)));
             Assert.True(UI.Find<PictureBox>(m, "PB_audio1").Visible, "visible");
             m.Close();
+
+            // The 4x4 reads a 12-byte reply with no audio or ARC masks; its "Mute" is item 4.
+            m = Window.Connect(s, 0);
+            UI.Wait(300);
+            Assert.Equal(new[] { 3, 2, 4, 0 }, Enumerable.Range(1, 4).Select(i => UI.Find<ComboBox>(m, "SrcSel" + i).SelectedIndex));
+            Assert.False(UI.Find<PictureBox>(m, "PB_audio1").Visible);
+            m.Close();
         }
     }
 
