@@ -881,6 +881,7 @@ namespace Matrix_Serial
                 }
             }
         }
+
         // Matrix command codes, each sent in the frame RS232Connect builds (status is 0x01). The
         // device stand-in lists them with their data at the top of stubs/device/device.py.
         const byte CMD_ROUTE = 0x02;
@@ -1229,7 +1230,7 @@ namespace Matrix_Serial
             byte State = 0;
             for (int i = 0; i < 8; i++)
             {
-                if ((Out == 8) ? Mute : (i == Out) ? Mute : audio_mute[i])
+                if ((Out == 8 || i == Out) ? Mute : audio_mute[i])
                     State |= (byte)(1 << i);
             }
             UpdateAudioState(State);
@@ -1379,10 +1380,10 @@ namespace Matrix_Serial
                     EDIDProgress.Value = i + 1;
                 }
             }
-            string Text = "";
+            string Hex = "";
             for (int i = 0; i < EDID.Length; i++)
-                Text += EDID[i].ToString("X2") + ((i % 16 == 15) ? "\r\n" : " ");
-            MessageBox.Show(Text, ViewEDIDSel.Text);
+                Hex += EDID[i].ToString("X2") + ((i % 16 == 15) ? "\r\n" : " ");
+            MessageBox.Show(Hex, ViewEDIDSel.Text);
         }
 
         private void ViewEDID_panel_DragEnter(object sender, DragEventArgs e)
@@ -1588,10 +1589,10 @@ namespace Matrix_Serial
         private void VR_Info_Click(object sender, EventArgs e)
         {
             byte[] Version = new byte[12];
-            string Text = softVersion;
+            string Info = softVersion;
             if (SendCommand(CMD_VERSION, new byte[0], Version, 12))
-                Text += "\r\nFirmware version: " + System.Text.Encoding.ASCII.GetString(Version).Trim();
-            MessageBox.Show(Text, "Version");
+                Info += "\r\nFirmware version: " + System.Text.Encoding.ASCII.GetString(Version).Trim();
+            MessageBox.Show(Info, "Version");
         }
 
         private void VR_Info_MouseEnter(object sender, EventArgs e)
