@@ -71,6 +71,23 @@ public class MappingTests
     }
 
     [Fact]
+    public void ArcIconTurnsTheFourByFourOutputOnAndOff()
+    {
+        using (var s = new Stand())
+        {
+            var m = Window.Connect(s, 0);
+            UI.Click(m, "PB_ARC2");
+            Window.Status(m, "ARC enable");
+            Assert.Equal(2, (int)s.State()["arc"]);
+            UI.Click(m, "PB_ARC2");
+            Window.Status(m, "ARC disable");
+            Assert.Equal(0, (int)s.State()["arc"]);
+            Assert.True(Window.Off(m, "PB_ARC2"));
+            m.Close();
+        }
+    }
+
+    [Fact]
     public void SaveAndRecallMapping()
     {
         using (var s = new Stand())

@@ -94,6 +94,24 @@ public class SystemTests
     }
 
     [Fact]
+    public void PowerIconTurnsTheFourByFourOffAndOn()
+    {
+        using (var s = new Stand())
+        {
+            var m = Window.Connect(s, 0);
+            Assert.True(UI.Until(() => !Window.Off(m, "PowerLed"), 3000));
+            UI.Click(m, "PowerLed");
+            Window.Status(m, "Power off");
+            Assert.Equal(0, s.State()["power"]);
+            Assert.True(UI.Until(() => Window.Off(m, "PowerLed"), 5000));
+            UI.Click(m, "PowerLed");
+            Window.Status(m, "Power on");
+            Assert.Equal(1, s.State()["power"]);
+            m.Close();
+        }
+    }
+
+    [Fact]
     public void ResetAsksFirstThenRestoresDefaults()
     {
         using (var s = new Stand(init: "{\"out_src\": [2,2,2,2,2,2,2,2], \"net\": {\"mode\": 1, \"ip\": \"127.0.0.9\", \"mask\": \"255.0.0.0\", \"gw\": \"127.0.0.1\"}}"))

@@ -713,11 +713,11 @@ namespace Matrix_Serial
 
             // PowerStatusChange is set only when the reported power byte differs from the last
             // known PowerFlag, so consumers react once per transition, not on every poll.
-            if (Response[Max - 4] == 0x01 && PowerFlag == true) PowerStatusChange = false;
-            else if (Response[Max - 4] == 0x00 && PowerFlag == false) PowerStatusChange = false;
+            if (Response[10 + DeviceType * 8] == 0x01 && PowerFlag == true) PowerStatusChange = false;
+            else if (Response[10 + DeviceType * 8] == 0x00 && PowerFlag == false) PowerStatusChange = false;
             else PowerStatusChange = true;
 
-            if (Response[Max - 4] == 0x01) PowerFlag = true;
+            if (Response[10 + DeviceType * 8] == 0x01) PowerFlag = true;
             else PowerFlag = false;
 
             // When CMP_IO_Status returns false the routing arrays are left as they are, but the
@@ -1237,12 +1237,15 @@ namespace Matrix_Serial
             SetStatusInfo(Mute ? "Audio mute" : "Audio unmute");
         }
 
-        // Flips the output's ARC at the matrix; the icon follows the next poll.
+        // Flips the output's ARC at the matrix; the icon follows the click.
         private void PB_ARC1_Click(object sender, EventArgs e)
         {
             int Out = ((PictureBox)sender).Name[6] - '1';
-            if (SendCommand(CMD_ARC, (byte)Out, (byte)(ARC_enable[Out] ? 0 : 1)))
-                SetStatusInfo(ARC_enable[Out] ? "ARC disable" : "ARC enable");
+            if (!SendCommand(CMD_ARC, (byte)Out, (byte)(ARC_enable[Out] ? 0 : 1)))
+                return;
+            ARC_enable[Out] = !ARC_enable[Out];
+            ((PictureBox)sender).Image = ARC_enable[Out] ? Properties.Resources.ARC_enable : Properties.Resources.ARC_disable;
+            SetStatusInfo(ARC_enable[Out] ? "ARC enable" : "ARC disable");
         }
 
         private void SM_BN_Click(object sender, EventArgs e)
