@@ -204,13 +204,26 @@ public static class UI
         t.Start();
     }
 
-    /// <summary>Runs a worker the way the dialogs do: on its own thread, pumping until it ends.</summary>
+    /// <summary>Runs a worker the way the dialogs do: on its own thread, pumping until it ends.
+    /// An exception that escapes the worker fails the test.</summary>
     public static void Run(ThreadStart work)
     {
-        var t = new Thread(work);
+        Exception error = null;
+        var t = new Thread(() =>
+        {
+            try
+            {
+                work();
+            }
+            catch (Exception e)
+            {
+                error = e;
+            }
+        });
         t.Start();
         Until(() => !t.IsAlive, 60000);
         Wait(100);
+        Assert.Null(error);
     }
 
     public static T Show<T>(T f) where T : Form

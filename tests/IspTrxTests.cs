@@ -210,6 +210,16 @@ public class IspTrxTests
             Assert.Equal("Verify block3 failed!", UI.Text(f, "StatusInfo"));
             f.Close();
         }
+        // A line lost at the third read fails that block as well; the worker ends with it.
+        using (var s = new Stand("--drop-after 7 --drop-for 1"))
+        {
+            var f = Open(s);
+            Drop(f, UI.Temp("v.bin", Rollback("AT-HDR-EX-70-2PS-TX", image)));
+            Start(f, "Upgrade succeed");
+            UI.Run(new ISPUpdate { p = f }.Verify);
+            Assert.Equal("Verify block3 failed!", UI.Text(f, "StatusInfo"));
+            f.Close();
+        }
     }
 
     [Fact]

@@ -37,8 +37,8 @@ namespace RalroNor
             {
                 if (p.BankSelect[0])
                 {
-                    // Only whole 512-byte blocks are sent, because the division truncates. For
-                    // example, m_Len = 1000 gives 1 block, and the last 488 bytes are not written.
+                    // ISP_GUI pads each image with 0xFF to whole 512-byte blocks, so m_Len / 512
+                    // counts every block, a short last one included.
                     length = (int)(p.m_Len / 512);
                     p.SetProgressBarMaxNum(length);
                     p.SetBarValue(0);

@@ -249,6 +249,7 @@ namespace TormeTo
                 byte addr_L = (byte)(i * 2);
                 if (!FlashAddr_Setting(0x84, addr_L, 0))
                 {
+                    p.SetVerifyBn(true);
                     p.SetStartBn(true);
                     p.SetStatusInfo("Set addr failed!");
                     p.m_Port.ClosePort();
@@ -324,6 +325,8 @@ namespace TormeTo
                 }
 
             }
+            if (i == 10)
+                return false;
             // The version bytes are decoded with the system's default ANSI code page.
             String boot_str = System.Text.Encoding.Default.GetString(RBuf);
             p.SetVersionInfo(boot_str);
@@ -419,24 +422,31 @@ namespace TormeTo
             // Read protocol: 0x85 must be echoed, then the device returns 512 data bytes followed
             // by a 0x5a trailer.
             WBuf[0] = 0x85;
-            p.m_Port.SendData(WBuf, 0, 1);
-            p.m_Port.ReadData(pRBuf, 0, 1);
-            if (pRBuf[0] != 0x85)
-                return false;
-
-            // Polls up to 20 times at 50 ms, about 1 second, for 513 bytes, which is the whole
-            // block plus the trailer.
-            for (j = 0; j < 20; j++)
+            try
             {
-                if (p.m_Port.GetReadBufferNum >= 513)
-                    break;
-                Thread.Sleep(50);
+                p.m_Port.SendData(WBuf, 0, 1);
+                p.m_Port.ReadData(pRBuf, 0, 1);
+                if (pRBuf[0] != 0x85)
+                    return false;
+
+                // Polls up to 20 times at 50 ms, about 1 second, for 513 bytes, which is the whole
+                // block plus the trailer.
+                for (j = 0; j < 20; j++)
+                {
+                    if (p.m_Port.GetReadBufferNum >= 513)
+                        break;
+                    Thread.Sleep(50);
+                }
+                if (p.m_Port.ReadData(ReadBuf, 0, 512) != 512)
+                    return false;
+                p.m_Port.ReadData(pRBuf, 0, 1);
+                if (pRBuf[0] != 0x5a)
+                    return false;
             }
-            if (p.m_Port.ReadData(ReadBuf, 0, 512) != 512)
+            catch
+            {
                 return false;
-            p.m_Port.ReadData(pRBuf, 0, 1);
-            if (pRBuf[0] != 0x5a)
-                return false;
+            }
             // The block read back must match the source image byte for byte at the same offset.
             for (j = 0; j < 512; j++)
             {

@@ -179,7 +179,8 @@ namespace TormeTo
             DataLength = 0;
 
 
-            while (Start)
+            // A file without an end-of-file record ends here once its last record is read.
+            while (Start && i <= DataLength_Backup)
             {
                 // Character layout of a record: [0] ':', [1..2] byte count, [3..6] address, [7..8]
                 // type, [9..] data. Only the second type digit ([8]) is checked.
@@ -301,7 +302,7 @@ namespace TormeTo
             Int64 i;
             int escNum = 0;
             byte[] Temp;
-            Temp = new byte[len * 2];
+            Temp = new byte[len * 2 + 1];
 
             for (i = 0; i < len; i++)
             {

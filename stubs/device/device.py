@@ -172,6 +172,12 @@ class Device:
         return bytes([1])
 
     # --- boot loaders --------------------------------------------------------------------
+    def drop(self, st):
+        """Counts a block written or read; the one after --drop-after drops the line."""
+        self.blocks += 1
+        st["drop"] = self.a.drop_after > 0 and self.blocks == self.a.drop_after + 1
+        return st["drop"]
+
     def boot(self, buf, st):
         """Answers one boot-loader message at the start of buf; returns (bytes used, reply) or None."""
         s, b = self.s, buf[0]
@@ -179,9 +185,7 @@ class Device:
             if len(buf) < 512:
                 st["write"] = True
                 return None
-            self.blocks += 1
-            if self.blocks == self.a.drop_after + 1 and self.a.drop_after:
-                st["drop"] = True
+            if self.drop(st):
                 return 512, b""
             a = st.get("addr", 0)
             s["flash"][st.get("bank", 0)][a:a + 512] = buf[:512]
@@ -209,6 +213,8 @@ class Device:
             st["write"] = True
             return 1, b"\x86"
         if b == 0x85:
+            if self.drop(st):
+                return 1, b""
             a = st.get("addr", 0)
             return 1, b"\x85" + bytes(s["flash"][st.get("bank", 0)][a:a + 512]) + b"\x5a"
         if b in (0x35, 0x55):
@@ -259,7 +265,7 @@ def main():
     p.add_argument("--refuse-sync", action="store_true", help="never answer the boot sync 0x81")
     p.add_argument("--wrong-bank", action="store_true", help="echo another bank to 0x83")
     p.add_argument("--bad-checksum", action="store_true", help="corrupt every matrix reply's checksum")
-    p.add_argument("--drop-after", type=int, default=0, help="drop the line after this many blocks")
+    p.add_argument("--drop-after", type=int, default=0, help="drop the line after this many blocks written or read")
     p.add_argument("--drop-for", type=float, default=2.0, help="seconds before the line comes back")
     a = p.parse_args()
     dev = Device(a)
