@@ -455,7 +455,6 @@ namespace TormeTo
 
             DialogResult InputFile = OpenFWFile.ShowDialog();
 
-            string s2 = "";
             if (InputFile == DialogResult.OK)
             {
                 FileStream FS1 = null;
@@ -463,8 +462,6 @@ namespace TormeTo
                 FS1 = new FileStream(OpenFWFile.FileName, FileMode.Open);
                 FilePath_L.Text = OpenFWFile.FileName;
 
-                s2 = FilePath_L.Text;
-                s2 = s2.Substring(0, s2.Length - 4);//去除hex extension
                 FS1.Close();
 
               
@@ -518,10 +515,10 @@ namespace TormeTo
                 for (int i = 0; i < 19; i++)
                     Temp[i] = m_pBuf[i];
 
-                string s2 = System.Text.Encoding.Default.GetString(Temp);
+                string header = System.Text.Encoding.Default.GetString(Temp);
 
                 // Either header is accepted here, whichever of TX or RX was asked for.
-                if (s2 != HEADER_TX && s2 != HEADER_RX)
+                if (header != HEADER_TX && header != HEADER_RX)
                 {
 
                     m_pBuf = null;
@@ -595,14 +592,13 @@ namespace TormeTo
             long length1 = 0;    // 剩餘要讀取的長度
             byte[] Temp = new byte[19];
             int i;
-            string s2;
+            string header;
 
-            Button tempbutton = (Button)sender;
             bool FWUpgradefunc = true;
 
-            if (tempbutton == Start)
+            if (sender == Start)
             { FWUpgradefunc = true; }
-            else if (tempbutton == BN_Verify)
+            else if (sender == BN_Verify)
             { FWUpgradefunc = false; }
             else
             { 
@@ -644,9 +640,9 @@ namespace TormeTo
                 for (i = 0; i < 19; i++)
                     Temp[i] = m_pBuf[i+9];
 
-                s2 = System.Text.Encoding.Default.GetString(Temp);
+                header = System.Text.Encoding.Default.GetString(Temp);
 
-                if (s2 == HEADER_TX)
+                if (header == HEADER_TX)
                 {
 
                     FirmwareFIleType = true;
@@ -676,8 +672,8 @@ namespace TormeTo
                 for (i = 0; i < 19; i++)
                     Temp[i] = m_pBuf[i];
 
-                s2 = System.Text.Encoding.Default.GetString(Temp);
-                if (s2 == HEADER_TX)
+                header = System.Text.Encoding.Default.GetString(Temp);
+                if (header == HEADER_TX)
                 {
                     FirmwareFIleType = true;
                 }
@@ -708,7 +704,7 @@ namespace TormeTo
                 m_Len += 512;   //多加一個buffer
                 if ((m_Len % 512) != 0)
                 {
-                    m_Len = ((int)(m_Len / 512) + 1) * 512;
+                    m_Len = (m_Len / 512 + 1) * 512;
                 }
 
 
@@ -939,7 +935,6 @@ namespace TormeTo
             foreach (string FilesName in FilesNames)
             {
                 String FileExtendName = System.IO.Path.GetExtension(FilesName);     //副檔名
-                String filenapathrExtension = System.IO.Path.GetFileNameWithoutExtension(FilesName); //filename without extension
 
                 // Only these four exact extension spellings are accepted. If several files are
                 // dropped, the last matching one wins.
@@ -1014,22 +1009,20 @@ namespace TormeTo
             byte[] Temp = new byte[19];
 
 
-            Button tempbutton = (Button)sender;
-
-            if (tempbutton == BN_Rollback)
+            if (sender == BN_Rollback)
             { FirmwareFIleType = true; }
-            else if (tempbutton == BN_Rollback_RX)
+            else if (sender == BN_Rollback_RX)
             { FirmwareFIleType = false; }
             else
             { return; }
 
 
-            string s1 = "The RX firmware file you upload is previous version.\r\n Are you sure roll back firmware to previous version?";
-            string s2 = "The TX firmware file you upload is previous version.\r\n Are you sure roll back firmware to previous version?";
+            string warningRX = "The RX firmware file you upload is previous version.\r\n Are you sure roll back firmware to previous version?";
+            string warningTX = "The TX firmware file you upload is previous version.\r\n Are you sure roll back firmware to previous version?";
 
-            string s = (FirmwareFIleType == true) ? s2 : s1;
+            string warning = (FirmwareFIleType == true) ? warningTX : warningRX;
 
-            if (MessageBox.Show(s, "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.OK)
+            if (MessageBox.Show(warning, "Warning", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.OK)
             {
 
                 SetStatusInfo("Firmware Rollback start...");
@@ -1074,9 +1067,9 @@ namespace TormeTo
                 for (int i = 0; i < 19; i++)
                     Temp[i] = m_pBuf[i];
 
-                string s7 = System.Text.Encoding.Default.GetString(Temp);
+                string header = System.Text.Encoding.Default.GetString(Temp);
 
-                if (s7 != HEADER_TX && s7 != HEADER_RX)
+                if (header != HEADER_TX && header != HEADER_RX)
                 {
 
                     m_pBuf = null;
@@ -1089,7 +1082,7 @@ namespace TormeTo
                 {
                     // The header decides the final type, even if it disagrees with the button that
                     // was pressed.
-                    if (s7 == HEADER_TX)
+                    if (header == HEADER_TX)
                     {   FirmwareFIleType = true;    }
                     else
                     {   FirmwareFIleType = false;   }
@@ -1144,9 +1137,8 @@ namespace TormeTo
 
                 isp_trx.p = this;
 
-                // The thread runs Rollback whatever its variable name suggests.
-                Thread ReadARMVersion = new Thread(new ThreadStart(isp_trx.Rollback));
-                ReadARMVersion.Start();
+                Thread rollbackThread = new Thread(new ThreadStart(isp_trx.Rollback));
+                rollbackThread.Start();
 
 
 
