@@ -79,7 +79,7 @@ namespace RalroNor
 
                         // The address must be set before each 0x86 write command. The boot loader
                         // writes the next 512 bytes at this address.
-                        if (!FlashAddr_Setting((byte)(0x84), ucAddr, (byte)(0x00)))
+                        if (!FlashAddr_Setting(0x84, ucAddr, 0x00))
                         {
                             p.SetStartBn(true);
                             p.SetStatusInfo("Set addr failed!");
@@ -135,7 +135,7 @@ namespace RalroNor
                         }
                         byte ucAddr;
                         ucAddr = (byte)(i * 2);
-                        if (!FlashAddr_Setting((byte)(0x84), ucAddr, (byte)(0x00)))
+                        if (!FlashAddr_Setting(0x84, ucAddr, 0x00))
                         {
                             p.SetStartBn(true);
                             p.SetStatusInfo("Set addr failed!");
@@ -187,7 +187,7 @@ namespace RalroNor
                         }
                         byte ucAddr;
                         ucAddr = (byte)(i * 2);
-                        if (!FlashAddr_Setting((byte)(0x84), ucAddr, (byte)(0x00)))
+                        if (!FlashAddr_Setting(0x84, ucAddr, 0x00))
                         {
                             p.SetStartBn(true);
                             p.SetStatusInfo("Set addr failed!");
@@ -268,7 +268,7 @@ namespace RalroNor
                     // The address is offset by 16. Block 0 maps to 0x10 and block 1 to 0x12. The
                     // byte cast wraps once i reaches 120.
                     ucAddr = (byte)(i * 2 + 16);
-                    if (!FlashAddr_Setting_9169((byte)(MSB), (byte)(0x8A), (byte)(ucAddr)))
+                    if (!FlashAddr_Setting_9169(MSB, 0x8A, ucAddr))
                     {
                         p.SetStartBn(true);
                         p.SetStatusInfo("Set addr failed!");
@@ -360,8 +360,7 @@ namespace RalroNor
                 // The terminating zero ends the 12-byte version text. The decode still covers all
                 // 20 bytes of buf.
                 buf[12] = 0;
-                string strTemp = System.Text.Encoding.Default.GetString(buf);
-                p.SetVersionInfo(strTemp);
+                p.SetVersionInfo(System.Text.Encoding.Default.GetString(buf));
             }
 
             bufW[0] = 0x83;

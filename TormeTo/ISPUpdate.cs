@@ -108,7 +108,7 @@ namespace TormeTo
                 }
                 // Integer percentage taken before this block counts as done. For example, i = 5
                 // and count = 20 shows 25%.
-                p.SetStatusInfo("Programming " + (int)(i * 100 / count) + "%...");
+                p.SetStatusInfo("Programming " + (i * 100 / count) + "%...");
                 p.SetBarValue(i);
             }
             p.SetStatusInfo("Programming 100%...");
@@ -186,7 +186,7 @@ namespace TormeTo
                     FAIL_PROCESS("Write flash failed!");
                     return;
                 }
-                p.SetStatusInfo("Programming " + (int)(i * 100 / count) + "%...");
+                p.SetStatusInfo("Programming " + (i * 100 / count) + "%...");
                 p.SetBarValue(i);
             }
             p.SetStatusInfo("Programming 100%...");
@@ -201,7 +201,6 @@ namespace TormeTo
 
         public void Verify()
         {
-            string tempStr = "";
             int i, count = 0;
             // Unlike Excute, this close is not wrapped in try, so an exception from the port
             // reaches the caller.
@@ -258,14 +257,13 @@ namespace TormeTo
                 // The block number in the message is 1-based, so i = 0 is reported as block 1.
                 if (!Bank0_Read(i))
                 {
-                    tempStr = "Verify block" + (i + 1) + " failed!";
                     p.SetVerifyBn(true);
                     p.SetStartBn(true);
-                    p.SetStatusInfo(tempStr);
+                    p.SetStatusInfo("Verify block" + (i + 1) + " failed!");
                     p.m_Port.ClosePort();
                     return;
                 }
-                p.SetStatusInfo("Verifying " + (int)(i * 100 / count) + "%...");
+                p.SetStatusInfo("Verifying " + (i * 100 / count) + "%...");
                 p.SetBarValue(i);
             }
             p.SetStatusInfo("Verifying 100%...");
@@ -328,8 +326,7 @@ namespace TormeTo
             if (i == 10)
                 return false;
             // The version bytes are decoded with the system's default ANSI code page.
-            String boot_str = System.Text.Encoding.Default.GetString(RBuf);
-            p.SetVersionInfo(boot_str);
+            p.SetVersionInfo(System.Text.Encoding.Default.GetString(RBuf));
             return true;
         }
 
