@@ -662,20 +662,20 @@ namespace Matrix_Serial
             // Query frame sent on connect. Bytes 0-8 are fixed except byte 4, which is set per
             // device type below, and byte 9 is the checksum, the low byte of the sum of bytes 0-8,
             // filled in by the loop that follows.
-            byte[] Ethernet_Cmd = new byte[10] { 0x0A,0x4D,0x41,0x52,0x44,0x43,0x48,0xFF,0x01,0x00 };
+            byte[] Status_Cmd = new byte[10] { 0x0A,0x4D,0x41,0x52,0x44,0x43,0x48,0xFF,0x01,0x00 };
             int Max = 12;
             byte[] Response = new byte[23];
 
             if (DeviceType == 0)
             {
-                Ethernet_Cmd[4] = 0x44;
+                Status_Cmd[4] = 0x44;
                 // The reply length includes the two framing bytes around the payload: 10 bytes of
                 // payload for the four-port model, 20 for the eight-port one.
                 Max = 12;//10 + 2;
             }
             else
             {
-                Ethernet_Cmd[4] = 0x88;
+                Status_Cmd[4] = 0x88;
                 Max = 22;//20 + 2;
             }
             for (int i = 0; i < 9; i++)
@@ -683,10 +683,10 @@ namespace Matrix_Serial
                 // Byte arithmetic wraps, so the checksum stays the sum modulo 256. Byte 9 starts
                 // at zero, so the value is only correct while the summing runs once per command
                 // built.
-                Ethernet_Cmd[9] += Ethernet_Cmd[i];
+                Status_Cmd[9] += Status_Cmd[i];
             }
 
-            if (!CommandHandle(Ethernet_Cmd, ref Response, Max, 10))
+            if (!CommandHandle(Status_Cmd, ref Response, Max, 10))
             {
                 ConnectFailCnt++;
                 SetStatusInfo("Data loss");
