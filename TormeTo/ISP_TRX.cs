@@ -976,13 +976,13 @@ namespace TormeTo
 
 
 
-        #region GUI GUI GUI   and  ISP_GUI_KeyPress
+        #region GUI GUI GUI   and  ISP_TRX_KeyPress
 
         /// <summary>
         /// KeyPreview is on, so the form sees Space before any child control. Space shows or hides
         /// the Pass Rollback Mode checkbox, and focus then moves to the read-only path box.
         /// </summary>
-        void ISP_GUI_KeyPress(object sender, KeyPressEventArgs e)
+        void ISP_TRX_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == ' ')
             {
@@ -994,7 +994,7 @@ namespace TormeTo
             }
         }
 
-        private void ISP_GUI_Load(object sender, EventArgs e)
+        private void ISP_TRX_Load(object sender, EventArgs e)
         {
         }
         #endregion
@@ -1468,8 +1468,8 @@ namespace TormeTo
             this.Name = "ISP_TRX";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "FW Update For Compression IC";
-            this.Load += new System.EventHandler(this.ISP_GUI_Load);
-            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ISP_GUI_KeyPress);
+            this.Load += new System.EventHandler(this.ISP_TRX_Load);
+            this.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ISP_TRX_KeyPress);
             this.Arm_Group.ResumeLayout(false);
             this.DropFilePanel.ResumeLayout(false);
             this.DropFilePanel.PerformLayout();
